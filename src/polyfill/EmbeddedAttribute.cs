@@ -1,0 +1,10 @@
+namespace Microsoft.CodeAnalysis
+{
+    sealed class EmbeddedAttribute
+        : System.Attribute
+    {
+        public EmbeddedAttribute()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace System.Runtime.CompilerServices
+{
+    sealed class IsByRefLikeAttribute : System.Attribute
+    {
+        public IsByRefLikeAttribute()
+        {
+        }
+    }
+}

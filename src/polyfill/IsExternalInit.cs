@@ -1,0 +1,9 @@
+namespace System.Runtime.CompilerServices
+{
+    sealed class IsReadOnlyAttribute : System.Attribute
+    {
+        public IsReadOnlyAttribute()
+        { 
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace System.Runtime.CompilerServices
+{
+    sealed class IsUnmanagedAttribute : System.Attribute
+    {
+        public IsUnmanagedAttribute()
+        {
+        }
+    }
+}
