@@ -19,10 +19,10 @@ namespace Maverick.Json
                 fixed (byte* bufferptr = &buffer.GetPinnableReference())
                 {
                     encoder.Convert(vptr, value_span.Length,
-                        bufferptr, buffer.Length, true, out var str_bytes, out var byte_bytes, out var completed);
-                    writer.Advance(byte_bytes);
-                    if (completed == true) break;
-                    value_span = value_span.Slice(str_bytes);
+                        bufferptr, buffer.Length, true, out var charsUsed, out var bytesUsed, out var completed);
+                    writer.Advance(bytesUsed);
+                    if (completed) break;
+                    value_span = value_span.Slice(charsUsed);
                 }
             } while (true);
         }
